@@ -1,0 +1,9 @@
+using UnityEngine;
+using Undying.Inventory;
+
+namespace Undying.Inventory
+{
+    public class SceneItemContainer : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Undying
+{
+	[System.Serializable]
+	public class RandomDisassembleItemConfig
+	{
+		public ItemMaterial item;
+		public float weight;
+	}
+}

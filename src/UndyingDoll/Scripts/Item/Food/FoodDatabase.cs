@@ -1,0 +1,31 @@
+using UnityEngine;
+using Undying;
+using Undying.GameData;
+
+namespace Undying.Item
+{
+    [CreateAssetMenu(menuName = "Undying/Database/FoodDatabase")]
+    public class FoodDatabase : GameDatabase<FoodData>
+    {
+        [SerializeField]
+        private ItemDatabase itemDatabase;
+        
+        
+
+        public FoodData GetFoodData(string itemId)
+        {
+            {
+                var op = itemDatabase.GetPrototype(itemId);
+               
+
+                string tempId = op._Foodid;
+                var data = base.GetData(tempId);
+                
+                return data;
+            }
+
+
+        }
+
+    }
+}

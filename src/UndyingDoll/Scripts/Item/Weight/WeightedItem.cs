@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Undying
+{
+	[System.Serializable]
+	public class WeightedItem : WeightedValue<ItemMaterial>
+	{
+	}
+}

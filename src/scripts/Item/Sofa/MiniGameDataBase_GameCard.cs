@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+using Undying;
+using Undying.GameData;
+
+namespace Undying.Item
+{
+    [CreateAssetMenu(menuName = "Undying/Database/MiniGameDataBase_GameCard")]
+    public class MiniGameDataBase_GameCard : GameDatabase<SofaGameData_GameCard>
+    {
+        public SofaGameData_GameCard GetBookData(string itemId)
+        {
+            string tempId = itemId.Replace("Item_", string.Empty);
+            return base.GetData(tempId);
+        }
+
+    }
+}
