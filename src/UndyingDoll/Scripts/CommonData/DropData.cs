@@ -18,7 +18,7 @@ namespace Undying
 		public class DropCellData
 		{
 			public float _chance;
-			public ItemDescription items;
+			public ItemMaterial items;
 		}
 	}
 }

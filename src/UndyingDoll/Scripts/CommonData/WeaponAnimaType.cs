@@ -1,0 +1,7 @@
+namespace Undying
+{
+    public enum WeaponAnimaType
+    {
+        Throw,
+    }
+}

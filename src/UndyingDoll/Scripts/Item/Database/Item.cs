@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace Undying.Item
+{
+    public class Item : ScriptableObject
+    {
+        public ItemData[] dataArray;
+    }
+}
