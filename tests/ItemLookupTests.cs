@@ -43,7 +43,7 @@ public class ItemLookupTests
         var card01 = new SofaGameData_GameCard { GameCardId = "Card01" };
         var gameCardDatabase = new MiniGameDataBase_GameCard().Fill("dataArray", new[] { card01 });
 
-        Assert.Same(card01, gameCardDatabase.GetBookData("Item_Card01"));
-        Assert.Null(gameCardDatabase.GetBookData("Item_Bread"));
+        Assert.Same(card01, gameCardDatabase.GetGameCardData("Item_Card01"));
+        Assert.Null(gameCardDatabase.GetGameCardData("Item_Bread"));
     }
 }

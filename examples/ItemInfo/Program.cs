@@ -24,7 +24,7 @@ foreach (var itemId in args.Length > 0 ? args : ItemDatabase.ItemIds)
     }
 
     var food = foodDatabase.GetFoodData(itemId);
-    var gameCard = gameCardDatabase.GetBookData(itemId);
+    var gameCard = gameCardDatabase.GetGameCardData(itemId);
     var attributes = center.GetAttributes(itemId).Select(x => $"{x.attributeId} {x.value}").ToList();
     Console.WriteLine($"\"{itemId}\": food {food?.FoodId ?? "none"}, game card {gameCard?.GameCardId ?? "none"}, attributes {(attributes.Count > 0 ? string.Join(", ", attributes) : "none")}");
 }

@@ -10,7 +10,7 @@ namespace Undying.Item
 
         public override void Handle(string itemId, List<ItemAttribute> attributes)
         {
-            var gameCard = gameCardDatabase.GetBookData(itemId);
+            var gameCard = gameCardDatabase.GetGameCardData(itemId);
             if (gameCard == null)
             {
                 return;

@@ -8,7 +8,7 @@ namespace Undying.Item
     [CreateAssetMenu(menuName = "Undying/Database/MiniGameDataBase_GameCard")]
     public class MiniGameDataBase_GameCard : GameDatabase<SofaGameData_GameCard>
     {
-        public SofaGameData_GameCard GetBookData(string itemId)
+        public SofaGameData_GameCard GetGameCardData(string itemId)
         {
             string tempId = itemId.Replace("Item_", string.Empty);
             return base.GetData(tempId);
