@@ -14,17 +14,7 @@ namespace Undying.Item
 
         public FoodData GetFoodData(string itemId)
         {
-            {
-                var op = itemDatabase.GetPrototype(itemId);
-               
-
-                string tempId = op._Foodid;
-                var data = base.GetData(tempId);
-                
-                return data;
-            }
-
-
+            return GetData(itemDatabase.GetPrototype(itemId)._Foodid);
         }
 
     }

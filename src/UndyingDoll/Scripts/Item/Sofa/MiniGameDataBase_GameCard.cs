@@ -10,8 +10,7 @@ namespace Undying.Item
     {
         public SofaGameData_GameCard GetGameCardData(string itemId)
         {
-            string tempId = itemId.Replace("Item_", string.Empty);
-            return base.GetData(tempId);
+            return GetData(itemId.Replace("Item_", string.Empty));
         }
 
     }
