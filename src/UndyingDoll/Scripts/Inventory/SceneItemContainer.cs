@@ -1,5 +1,4 @@
 using UnityEngine;
-using Undying.Inventory;
 
 namespace Undying.Inventory
 {

@@ -1,5 +1,4 @@
 using System;
-using Undying;
 using UnityEngine;
 
 namespace Undying

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Undying;
 using Undying.GameData;
 
 namespace Undying
