@@ -4,7 +4,7 @@ using Undying.GameData;
 
 namespace Undying.Item
 {
-    [CreateAssetMenu(menuName = "Undying/Database/ItemDatabase")]
+    [CreateAssetMenu(menuName = "Undying/Database/MissileDatabase")]
     public class MissileDatabase : GameDatabase<MissileData>
     {
     }
